@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using pac8084WNet;
+using IOModule;
 
 namespace LANNOTRA {
     public partial class frmI8084W : Form {

@@ -1,0 +1,8 @@
+namespace IOModule
+{
+    public class CIO
+    {
+        public CModule module;
+        public short slotLocate;
+    }
+}

@@ -1,0 +1,7 @@
+namespace IOModule
+{
+    public class CModule
+    {
+        public string ID;   // model name, e.g. "8084W"
+    }
+}

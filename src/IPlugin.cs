@@ -1,0 +1,7 @@
+namespace LANNOTRA
+{
+    public interface IPlugin
+    {
+        void Execute(IOModule.CIO io, bool ifOffline);
+    }
+}
