@@ -118,6 +118,34 @@ namespace LANNOTRA.Tests
         }
 
         [Fact]
+        public void SetAppliesEdgeXorAndFilterOfThatChannelOnly()
+        {
+            Dialog.Run(6, form =>
+            {
+                Dialog.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Dialog.Get<ComboBox>(form, "cboEdge0").SelectedIndex = 1;
+                Dialog.Get<CheckBox>(form, "ckXor0").Checked = true;
+                Dialog.Get<CheckBox>(form, "ckLpf0").Checked = true;
+                Dialog.Get<TextBox>(form, "txtLpf0").Text = "100";
+                Dialog.Get<CheckBox>(form, "ckXor1").Checked = true;
+                Dialog.Get<Button>(form, "btnLpf0").PerformClick();
+            });
+            short[] edge = new short[2], xor = new short[2], status = new short[2];
+            ushort[] us = new ushort[2];
+            for (int ch = 0; ch < 2; ch++)
+            {
+                pac8084W.GetEdgeMode(6, ch, ref edge[ch]);
+                pac8084W.ReadXor(6, ch, ref xor[ch]);
+                pac8084W.ReadLowPassFilter_Status(6, ch, ref status[ch]);
+                pac8084W.ReadLowPassFilter_Us(6, ch, ref us[ch]);
+            }
+            Assert.Equal(new short[] { 1, 0 }, edge);
+            Assert.Equal(new short[] { 1, 0 }, xor);
+            Assert.Equal(new short[] { 1, 0 }, status);
+            Assert.Equal(new ushort[] { 100, 0 }, us);
+        }
+
+        [Fact]
         public void SaveWritesAFrequencyRowForEachChannelOfThatKind()
         {
             Document.logPath = Path.Combine(Path.GetTempPath(), "LANNOTRA-" + Guid.NewGuid().ToString("N"));

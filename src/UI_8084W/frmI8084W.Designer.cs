@@ -230,7 +230,7 @@ namespace LANNOTRA
 			this.tabControl1.Location = new System.Drawing.Point(0, 3);
 			this.tabControl1.Name = "tabControl1";
 			this.tabControl1.SelectedIndex = 0;
-			this.tabControl1.Size = new System.Drawing.Size(462, 310);
+			this.tabControl1.Size = new System.Drawing.Size(520, 310);
 			this.tabControl1.TabIndex = 0;
 			// 
 			// tabPage2
@@ -2211,7 +2211,7 @@ namespace LANNOTRA
 			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
 			this.AutoScroll = true;
-			this.ClientSize = new System.Drawing.Size(463, 318);
+			this.ClientSize = new System.Drawing.Size(521, 318);
 			this.Controls.Add(this.tabControl1);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));

@@ -168,7 +168,6 @@ namespace LANNOTRA {
 
             selID = Convert.ToInt16(cboEdge[chIndex].SelectedIndex);
             pac8084W.SetEdgeMode(slotIndex, chIndex, selID);
-            LoadCntConfig();
         }
 
         private void SetXORStatus(short chIndex) {
@@ -178,7 +177,6 @@ namespace LANNOTRA {
                 pac8084W.SetXor(slotIndex, chIndex, 1);
             else
                 pac8084W.SetXor(slotIndex, chIndex, 0);
-            LoadCntConfig();
         }
 
         private void SetLpfEnableStatus(short chIndex) {
@@ -188,7 +186,6 @@ namespace LANNOTRA {
                 pac8084W.SetLowPassFilter_Status(slotIndex, chIndex, 1);
             else
                 pac8084W.SetLowPassFilter_Status(slotIndex, chIndex, 0);
-            LoadCntConfig();
         }
 
         private void SetLpfTime(short chIndex) {
