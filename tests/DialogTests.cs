@@ -118,6 +118,21 @@ namespace LANNOTRA.Tests
         }
 
         [Fact]
+        public void ClearButtonWorksAgainOnceAChannelLeavesFrequencyMode()
+        {
+            pac8084W.SetChannelMode(7, 2, 2);
+            Dialog.Run(7, form =>
+            {
+                Dialog.Get<ComboBox>(form, "cboMode2").SelectedIndex = 3;
+                pac8084W.SetSignal(7, 2, 0, 15, 0);
+                Button clear = Dialog.Get<Button>(form, "btnClr2");
+                Assert.True(clear.Enabled);
+                clear.PerformClick();
+            });
+            Assert.Equal(0, Counter(7, 2));
+        }
+
+        [Fact]
         public void SetAppliesEdgeXorAndFilterOfThatChannelOnly()
         {
             Dialog.Run(6, form =>

@@ -112,6 +112,7 @@ namespace LANNOTRA {
                 }
                 else {
                     cboFMode[i].Enabled = false;
+                    btnClear[i].Enabled = true;
                     btnClear[i].Text = "Reset Counter";
                 }
                 pac8084W.GetEdgeMode(slotIndex, i, ref edgeSelect);
