@@ -43,9 +43,8 @@ namespace LANNOTRA.Tests
         [Fact]
         public void MonitorShowsEachValueByItsModeAndTheDiLightsUntilClosed()
         {
-            short[] modes = { 0, 1, 2, 3, 4 };
-            for (short ch = 0; ch < modes.Length; ch++)
-                pac8084W.SetChannelMode(1, ch, modes[ch]);
+            for (short ch = 0; ch < 5; ch++)
+                pac8084W.SetChannelMode(1, ch, ch);   // channel i in mode i: Pulse/Dir, Up/Down, Frequency, Up, A/B Phase
             pac8084W.SetXor(1, 1, 1);
             pac8084W.SetXor(1, 3, 1);
             string[] values = new string[5];
