@@ -11,7 +11,7 @@ using Xunit;
 namespace LANNOTRA.Tests
 {
     // Opens the dialog of an 8084W module as the program does, through IPlugin.Execute,
-    // runs a step on it once it is shown, then closes it.
+    // runs a step on it once it is shown (the newest one, where two are open), then closes it.
     static class Dialog
     {
         public static void Run(short slot, Action<frmI8084W> step)
@@ -21,7 +21,7 @@ namespace LANNOTRA.Tests
             timer.Tick += (s, e) =>
             {
                 timer.Stop();
-                frmI8084W form = Application.OpenForms.OfType<frmI8084W>().Single();
+                frmI8084W form = Application.OpenForms.OfType<frmI8084W>().Last();
                 try { step(form); }
                 catch (Exception ex) { failure = ex; }
                 form.Close();

@@ -49,6 +49,8 @@ namespace LANNOTRA.Tests
             pac8084W.SetXor(1, 3, 1);
             string[] values = new string[5];
             Color[] di = new Color[4], diLpf = new Color[4];
+            bool closed = false, activatedAgainReturned = false;
+            MethodInfo onActivated = typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic);
             Dialog.Run(1, form =>
             {
                 pac8084W.SetSignal(1, 0, 1, 5, 0);
@@ -56,6 +58,14 @@ namespace LANNOTRA.Tests
                 pac8084W.SetSignal(1, 2, 0, 0, 1234.5f);
                 pac8084W.SetSignal(1, 3, 0, 7, 0);
                 pac8084W.SetSignal(1, 4, 0, 9, 0);
+                Timer again = new Timer { Interval = 100 };   // the window is activated again while the monitor runs
+                again.Tick += (s, e) =>
+                {
+                    again.Stop();
+                    onActivated.Invoke(form, new object[] { EventArgs.Empty });
+                    activatedAgainReturned = !closed;
+                };
+                again.Start();
                 Timer read = new Timer { Interval = 300 };
                 read.Tick += (s, e) =>
                 {
@@ -67,16 +77,19 @@ namespace LANNOTRA.Tests
                         di[i] = Dialog.Get<Label>(form, "lbDI" + i).BackColor;
                         diLpf[i] = Dialog.Get<Label>(form, "lbDI_LPF" + i).BackColor;
                     }
+                    closed = true;
                     form.Close();
                 };
                 read.Start();
-                typeof(Form).GetMethod("OnActivated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { EventArgs.Empty });
+                onActivated.Invoke(form, new object[] { EventArgs.Empty });
                 read.Dispose();
+                again.Dispose();
             });
             Assert.Equal(new[] { "5", "-3", "1234.500", "7", "9" }, values);
             Color[] lights = { Color.Green, Color.DarkGreen, Color.DarkGreen, Color.Green };
             Assert.Equal(lights, di);
             Assert.Equal(lights, diLpf);
+            Assert.True(activatedAgainReturned);
         }
 
         [Fact]
@@ -110,6 +123,7 @@ namespace LANNOTRA.Tests
             {
                 pac8084W.SetSignal(4, 6, 0, 40, 0);
                 pac8084W.SetSignal(4, 7, 0, 8, 0);
+                Dialog.Run(3, other => { });   // a window for another slot, opened and closed meanwhile
                 Dialog.Get<Button>(form, "btnClr6").PerformClick();
             });
             Assert.Equal(0, Counter(4, 6));
@@ -143,20 +157,25 @@ namespace LANNOTRA.Tests
                 Dialog.Get<TextBox>(form, "txtLpf0").Text = "100";
                 Dialog.Get<CheckBox>(form, "ckXor1").Checked = true;
                 Dialog.Get<Button>(form, "btnLpf0").PerformClick();
+                Dialog.Get<CheckBox>(form, "ckXor2").Checked = true;
+                TextBox time = Dialog.Get<TextBox>(form, "txtLpf2");
+                time.Text = "70000";
+                Dialog.Get<Button>(form, "btnLpf2").PerformClick();
+                Assert.Equal("0", time.Text);
             });
-            short[] edge = new short[2], xor = new short[2], status = new short[2];
-            ushort[] us = new ushort[2];
-            for (int ch = 0; ch < 2; ch++)
+            short[] edge = new short[3], xor = new short[3], status = new short[3];
+            ushort[] us = new ushort[3];
+            for (int ch = 0; ch < 3; ch++)
             {
                 pac8084W.GetEdgeMode(6, ch, ref edge[ch]);
                 pac8084W.ReadXor(6, ch, ref xor[ch]);
                 pac8084W.ReadLowPassFilter_Status(6, ch, ref status[ch]);
                 pac8084W.ReadLowPassFilter_Us(6, ch, ref us[ch]);
             }
-            Assert.Equal(new short[] { 1, 0 }, edge);
-            Assert.Equal(new short[] { 1, 0 }, xor);
-            Assert.Equal(new short[] { 1, 0 }, status);
-            Assert.Equal(new ushort[] { 100, 0 }, us);
+            Assert.Equal(new short[] { 1, 0, 0 }, edge);
+            Assert.Equal(new short[] { 1, 0, 1 }, xor);
+            Assert.Equal(new short[] { 1, 0, 0 }, status);
+            Assert.Equal(new ushort[] { 100, 0, 0 }, us);
         }
 
         [Fact]

@@ -21,16 +21,16 @@ namespace LANNOTRA {
         }
         
         #region Layer1
-        private static short slotIndex = -1;
-        private static bool runFlag = false;
-        private static bool activated = false;
-        private static bool[] resetFlag = new bool[] { true, true, true, true, true, true, true, true };
-        private static float[] maxFreq = new float[8];
-        private static float[] maxFreqAccuracy = new float[8];
-        private static float[] minFreq = new float[8];
-        private static float[] minFreqAccuracy = new float[8];
-        private static uint[] maxRaw = new uint[8];
-        private static uint[] minRaw = new uint[8];
+        private short slotIndex = -1;
+        private bool runFlag = false;
+        private bool activated = false;
+        private bool[] resetFlag = new bool[] { true, true, true, true, true, true, true, true };
+        private float[] maxFreq = new float[8];
+        private float[] maxFreqAccuracy = new float[8];
+        private float[] minFreq = new float[8];
+        private float[] minFreqAccuracy = new float[8];
+        private uint[] maxRaw = new uint[8];
+        private uint[] minRaw = new uint[8];
 
         private void Initfrm84W(short slot) {
             try {
@@ -191,8 +191,9 @@ namespace LANNOTRA {
 
         private void SetLpfTime(short chIndex) {
             TextBox[] txtLpfTime = new TextBox[] { txtLpf0, txtLpf1, txtLpf2, txtLpf3, txtLpf4, txtLpf5, txtLpf6, txtLpf7 };
-            ushort usLpfTime = Convert.ToUInt16(txtLpfTime[chIndex].Text);
-            pac8084W.SetLowPassFilter_Us(slotIndex, chIndex, usLpfTime);
+            ushort usLpfTime;
+            if (ushort.TryParse(txtLpfTime[chIndex].Text, out usLpfTime))   // else the reload shows the time the module keeps
+                pac8084W.SetLowPassFilter_Us(slotIndex, chIndex, usLpfTime);
             LoadCntConfig();
         }
 
@@ -298,6 +299,8 @@ namespace LANNOTRA {
         #region Monitor
         private void frmI8084W_Activated(object sender, EventArgs e) {
             activated = true;
+            if (runFlag)
+                return;     // the monitor is already running
             runFlag = true;
             RunMonitor();
         }
