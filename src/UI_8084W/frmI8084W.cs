@@ -35,8 +35,7 @@ namespace LANNOTRA {
         private void Initfrm84W(short slot) {
             try {
                 slotIndex = slot;
-                short Ret = -1;
-                Ret = pac8084W.Init(slotIndex);
+                short Ret = pac8084W.Init(slotIndex);
                 if (Ret == 0) {
                     libVer = string.Format("{0:X4}", pac8084W.LibVersion());
                     short fVer = 0;
@@ -83,7 +82,6 @@ namespace LANNOTRA {
 
         private void LoadCntConfig() {
             short bflag = 0, indata = 0, pulse = 0, edgeSelect = 0, status = 0;
-            int dir = 0;
             ushort usT = 0;
             Button[] btnClear = new Button[] { btnClr0, btnClr1, btnClr2, btnClr3, btnClr4, btnClr5, btnClr6, btnClr7 };
             CheckBox[] ckXor = new CheckBox[] { ckXor0, ckXor1, ckXor2, ckXor3, ckXor4, ckXor5, ckXor6, ckXor7 };
@@ -92,7 +90,6 @@ namespace LANNOTRA {
             CheckBox[] ckLpf = new CheckBox[] { ckLpf0, ckLpf1, ckLpf2, ckLpf3, ckLpf4, ckLpf5, ckLpf6, ckLpf7 };
             ComboBox[] cboFMode = new ComboBox[] { cboFMode0, cboFMode1, cboFMode2, cboFMode3, cboFMode4, cboFMode5, cboFMode6, cboFMode7 };
             ComboBox[] cboEdge = new ComboBox[] { cboEdge0, cboEdge1, cboEdge2, cboEdge3, cboEdge4, cboEdge5, cboEdge6, cboEdge7 };
-            TextBox[] txtFreqUpdate = new TextBox[] { txtFreqUpdate0, txtFreqUpdate1, txtFreqUpdate2, txtFreqUpdate3, txtFreqUpdate4, txtFreqUpdate5, txtFreqUpdate6, txtFreqUpdate7 };
 
             for (int i = 0; i < 8; i++) {
                 bflag = 0;
@@ -151,11 +148,6 @@ namespace LANNOTRA {
 
         #region Set
         private void SetCntConfig(object sender, EventArgs e) {
-            ComboBox[] cboEdge = new ComboBox[] { cboEdge0, cboEdge1, cboEdge2, cboEdge3, cboEdge4, cboEdge5, cboEdge6, cboEdge7 };
-            TextBox[] txtLpfTime = new TextBox[] { txtLpf0, txtLpf1, txtLpf2, txtLpf3, txtLpf4, txtLpf5, txtLpf6, txtLpf7 };
-            CheckBox[] ckLpf = new CheckBox[] { ckLpf0, ckLpf1, ckLpf2, ckLpf3, ckLpf4, ckLpf5, ckLpf6, ckLpf7 };
-            CheckBox[] ckXor = new CheckBox[] { ckXor0, ckXor1, ckXor2, ckXor3, ckXor4, ckXor5, ckXor6, ckXor7 };
-            
             short dIndex = short.Parse(((Button)sender).Tag.ToString());
             SetEdgeMode(dIndex);
             SetXORStatus(dIndex);
@@ -274,10 +266,8 @@ namespace LANNOTRA {
         #region Change Mode Combo Box
         private void SetChMode(object sender, EventArgs e) {
             short dIndex = short.Parse(((ComboBox)sender).Tag.ToString());
-            ComboBox[] cboFMode = new ComboBox[] { cboFMode0, cboFMode1, cboFMode2, cboFMode3, cboFMode4, cboFMode5, cboFMode6, cboFMode7 };
             ComboBox[] cboChMode = new ComboBox[] { cboMode0, cboMode1, cboMode2, cboMode3, cboMode4, cboMode5, cboMode6, cboMode7 };
             short selmode = Convert.ToInt16(cboChMode[dIndex].SelectedIndex);
-            short selmode1 = 0;
 
             SetChannelMode(dIndex, selmode);
             // change mode clear all  Counter Value
@@ -287,10 +277,9 @@ namespace LANNOTRA {
         private void SetChFreqMode(object sender, EventArgs e) {
             short dIndex = short.Parse(((ComboBox)sender).Tag.ToString());
             ComboBox[] cboFMode = new ComboBox[] { cboFMode0, cboFMode1, cboFMode2, cboFMode3, cboFMode4, cboFMode5, cboFMode6, cboFMode7 };
-            short selmode = 0;
-            
+
             cboFMode[dIndex].Enabled = true;
-            selmode = Convert.ToInt16(cboFMode[dIndex].SelectedIndex);
+            short selmode = Convert.ToInt16(cboFMode[dIndex].SelectedIndex);
             SetFreqMode(dIndex, selmode);
             LoadCntConfig();
         }
@@ -309,15 +298,8 @@ namespace LANNOTRA {
         {
             float v = 0;
             TextBox[] txtCnt = new TextBox[] { txtCnt0, txtCnt1, txtCnt2, txtCnt3, txtCnt4, txtCnt5, txtCnt6, txtCnt7 };
-            TextBox[] txtMaxRaw = new TextBox[] { txtMaxRaw0, txtMaxRaw1, txtMaxRaw2, txtMaxRaw3, txtMaxRaw4, txtMaxRaw5, txtMaxRaw6, txtMaxRaw7 };
-            TextBox[] txtMinRaw = new TextBox[] { txtMinRaw0, txtMinRaw1, txtMinRaw2, txtMinRaw3, txtMinRaw4, txtMinRaw5, txtMinRaw6, txtMinRaw7 };
-            TextBox[] txtMaxFreq = new TextBox[] { txtMaxFreq0, txtMaxFreq1, txtMaxFreq2, txtMaxFreq3, txtMaxFreq4, txtMaxFreq5, txtMaxFreq6, txtMaxFreq7 };
-            TextBox[] txtMinFreq = new TextBox[] { txtMinFreq0, txtMinFreq1, txtMinFreq2, txtMinFreq3, txtMinFreq4, txtMinFreq5, txtMinFreq6, txtMinFreq7 };
-            TextBox[] txtMaxAccuracy = new TextBox[] { txtMaxAccuracy0, txtMaxAccuracy1, txtMaxAccuracy2, txtMaxAccuracy3, txtMaxAccuracy4, txtMaxAccuracy5, txtMaxAccuracy6, txtMaxAccuracy7 };
-            TextBox[] txtMinAccuracy = new TextBox[] { txtMinAccuracy0, txtMinAccuracy1, txtMinAccuracy2, txtMinAccuracy3, txtMinAccuracy4, txtMinAccuracy5, txtMinAccuracy6, txtMinAccuracy7 };
             Label[] ckDi = new Label[] { lbDI0, lbDI1, lbDI2, lbDI3, lbDI4, lbDI5, lbDI6, lbDI7 };
             Label[] ckDiLpf = new Label[] { lbDI_LPF0, lbDI_LPF1, lbDI_LPF2, lbDI_LPF3, lbDI_LPF4, lbDI_LPF5, lbDI_LPF6, lbDI_LPF7 };
-            ComboBox[] cboFMode = new ComboBox[] { cboFMode0, cboFMode1, cboFMode2, cboFMode3, cboFMode4, cboFMode5, cboFMode6, cboFMode7 };
             byte[] binarySTB = new byte[8];
             byte[] binarySTB_LPF = new byte[8];
             short datatmp = 0, datatmp1 = 0;
@@ -325,7 +307,6 @@ namespace LANNOTRA {
             ushort usFreq = 0;
             int iPRes = 0;
             short iDiff = 0;
-            float resFreq = 0;
             
             while (runFlag) {
                 try {
