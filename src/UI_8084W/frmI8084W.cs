@@ -311,10 +311,10 @@ namespace LANNOTRA {
             while (runFlag) {
                 try {
                     pac8084W.ReadDI_Xor(slotIndex, ref datatmp); // Value
-                    Utility.toBinary((uint)(ushort)datatmp, 8, binarySTB); // read all channel DI/Xor value
+                    Utility.toBinary((ushort)datatmp, 8, binarySTB); // read all channel DI/Xor value
 
                     pac8084W.ReadDI_XorLPF(slotIndex, ref datatmp1);
-                    Utility.toBinary((uint)(ushort)datatmp1, 8, binarySTB_LPF); // read all channel DI/Xor low pass filter value
+                    Utility.toBinary((ushort)datatmp1, 8, binarySTB_LPF); // read all channel DI/Xor low pass filter value
                     for (int i = 0; i < 8; i++) {
                         if (binarySTB[i] == 1) {
                             ckDi[i].BackColor = Color.Green;
