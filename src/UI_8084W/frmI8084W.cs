@@ -81,7 +81,7 @@ namespace LANNOTRA {
         public string ID { get { return gIO.module.ID; } }
 
         private void LoadCntConfig() {
-            short bflag = 0, indata = 0, pulse = 0, edgeSelect = 0, status = 0;
+            short chMode = 0, xor = 0, freqMode = 0, edgeSelect = 0, status = 0;
             ushort usT = 0;
             Button[] btnClear = new Button[] { btnClr0, btnClr1, btnClr2, btnClr3, btnClr4, btnClr5, btnClr6, btnClr7 };
             CheckBox[] ckXor = new CheckBox[] { ckXor0, ckXor1, ckXor2, ckXor3, ckXor4, ckXor5, ckXor6, ckXor7 };
@@ -92,20 +92,20 @@ namespace LANNOTRA {
             ComboBox[] cboEdge = new ComboBox[] { cboEdge0, cboEdge1, cboEdge2, cboEdge3, cboEdge4, cboEdge5, cboEdge6, cboEdge7 };
 
             for (int i = 0; i < 8; i++) {
-                bflag = 0;
-                indata = 0;
+                chMode = 0;
+                xor = 0;
                 status = 0;
                 usT = 0;
                 edgeSelect = 0;
-                pac8084W.ReadChannelMode(slotIndex, i, ref bflag);
-                channelMode[i] = (short)(bflag % 5);    // pulse/Dir, updown , frequency , counter , AB phases
-                cboChMode[i].SelectedIndex = bflag % 5;
-                if (bflag == 2) {
+                pac8084W.ReadChannelMode(slotIndex, i, ref chMode);
+                channelMode[i] = (short)(chMode % 5);    // pulse/Dir, updown , frequency , counter , AB phases
+                cboChMode[i].SelectedIndex = chMode % 5;
+                if (chMode == 2) {
                     btnClear[i].Enabled = false;
                     cboFMode[i].Enabled = true;
-                    pac8084W.ReadFreqMode(slotIndex, i, ref pulse);
-                    chFreqMode[i] = pulse;
-                    cboFMode[i].SelectedIndex = pulse;  // normal mode or high speed mode
+                    pac8084W.ReadFreqMode(slotIndex, i, ref freqMode);
+                    chFreqMode[i] = freqMode;
+                    cboFMode[i].SelectedIndex = freqMode;  // normal mode or high speed mode
                 }
                 else {
                     cboFMode[i].Enabled = false;
@@ -114,8 +114,8 @@ namespace LANNOTRA {
                 }
                 pac8084W.GetEdgeMode(slotIndex, i, ref edgeSelect);
                 cboEdge[i].SelectedIndex = edgeSelect % 2;
-                pac8084W.ReadXor(slotIndex, i, ref indata);
-                if (indata == 1) {
+                pac8084W.ReadXor(slotIndex, i, ref xor);
+                if (xor == 1) {
                     ckXor[i].Checked = true;
                 }
                 else {
@@ -298,11 +298,11 @@ namespace LANNOTRA {
         {
             float v = 0;
             TextBox[] txtCnt = new TextBox[] { txtCnt0, txtCnt1, txtCnt2, txtCnt3, txtCnt4, txtCnt5, txtCnt6, txtCnt7 };
-            Label[] ckDi = new Label[] { lbDI0, lbDI1, lbDI2, lbDI3, lbDI4, lbDI5, lbDI6, lbDI7 };
-            Label[] ckDiLpf = new Label[] { lbDI_LPF0, lbDI_LPF1, lbDI_LPF2, lbDI_LPF3, lbDI_LPF4, lbDI_LPF5, lbDI_LPF6, lbDI_LPF7 };
-            byte[] binarySTB = new byte[8];
-            byte[] binarySTB_LPF = new byte[8];
-            short datatmp = 0, datatmp1 = 0;
+            Label[] lbDi = new Label[] { lbDI0, lbDI1, lbDI2, lbDI3, lbDI4, lbDI5, lbDI6, lbDI7 };
+            Label[] lbDiLpf = new Label[] { lbDI_LPF0, lbDI_LPF1, lbDI_LPF2, lbDI_LPF3, lbDI_LPF4, lbDI_LPF5, lbDI_LPF6, lbDI_LPF7 };
+            byte[] diBits = new byte[8];
+            byte[] diLpfBits = new byte[8];
+            short diXor = 0, diXorLpf = 0;
             uint udCounter = 0;
             ushort usFreq = 0;
             int iPRes = 0;
@@ -310,23 +310,23 @@ namespace LANNOTRA {
             
             while (runFlag) {
                 try {
-                    pac8084W.ReadDI_Xor(slotIndex, ref datatmp); // Value
-                    Utility.toBinary((ushort)datatmp, 8, binarySTB); // read all channel DI/Xor value
+                    pac8084W.ReadDI_Xor(slotIndex, ref diXor); // Value
+                    Utility.toBinary((ushort)diXor, 8, diBits); // read all channel DI/Xor value
 
-                    pac8084W.ReadDI_XorLPF(slotIndex, ref datatmp1);
-                    Utility.toBinary((ushort)datatmp1, 8, binarySTB_LPF); // read all channel DI/Xor low pass filter value
+                    pac8084W.ReadDI_XorLPF(slotIndex, ref diXorLpf);
+                    Utility.toBinary((ushort)diXorLpf, 8, diLpfBits); // read all channel DI/Xor low pass filter value
                     for (int i = 0; i < 8; i++) {
-                        if (binarySTB[i] == 1) {
-                            ckDi[i].BackColor = Color.Green;
+                        if (diBits[i] == 1) {
+                            lbDi[i].BackColor = Color.Green;
                         }
                         else {
-                            ckDi[i].BackColor = Color.DarkGreen;
+                            lbDi[i].BackColor = Color.DarkGreen;
                         }
-                        if (binarySTB_LPF[i] == 1) {
-                            ckDiLpf[i].BackColor = Color.Green;
+                        if (diLpfBits[i] == 1) {
+                            lbDiLpf[i].BackColor = Color.Green;
                         }
                         else {
-                            ckDiLpf[i].BackColor = Color.DarkGreen;
+                            lbDiLpf[i].BackColor = Color.DarkGreen;
                         }
                         switch (channelMode[i]) {
                             case 0:  // Pulse Dir
