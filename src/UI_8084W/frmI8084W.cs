@@ -20,7 +20,7 @@ namespace LANNOTRA {
             Initfrm84W(io.slotLocate);
         }
         
-        #region Layer1
+        #region Init
         private short slotIndex = -1;
         private bool runFlag = false;
         private bool activated = false;
